@@ -6,22 +6,17 @@ public class Shoot_Script : MonoBehaviour {
 
 	// Update is called once per frame
 	void Update () {
-		// Each touch overwrites both flags, so the last touch in the list decides them.
+		sphere.GetComponent<Sphere>().pressiPhoneShootButton = false;
+		sphere.GetComponent<Sphere>().pressiPhoneShootButtonEnded = false;
 		for(int i=0; i<Input.touchCount;i++){
 			Touch t = Input.touches[i];
 			if(t.phase ==  TouchPhase.Stationary && guiTexture.HitTest(t.position)){
 				sphere.GetComponent<Sphere>().pressiPhoneShootButton = true;
 			}
-			else{
-				sphere.GetComponent<Sphere>().pressiPhoneShootButton = false;
-			}
 			// Release counts only if the finger lifts while still over the button.
 			if(t.phase ==  TouchPhase.Ended && guiTexture.HitTest(t.position))
 			{
 				sphere.GetComponent<Sphere>().pressiPhoneShootButtonEnded = true;
-			}
-			else{
-				sphere.GetComponent<Sphere>().pressiPhoneShootButtonEnded = false;
 			}
 		}
 	}
