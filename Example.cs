@@ -1,4 +1,4 @@
-// The start: plays the engine for one scene and prints what the scripts did.
+// Plays the engine for one scene and prints what the scripts did.
 using UnityEngine;
 
 var referee = new GameObject("Referee");

@@ -31,7 +31,7 @@ namespace UnityEngine {
 				c.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic)?.Invoke(c, args);
 		}
 	}
-	public struct Vector3 { public float x, y, z; public static Vector3 zero => default; }
+	public struct Vector3 { public float x; public static Vector3 zero => default; }
 	public struct Quaternion {
 		public float x, y, z;
 		public static Quaternion Euler (float x, float y, float z) => new() { x = x, y = y, z = z };
